@@ -13,8 +13,8 @@ public class Gyro : MonoBehaviour {
 		Input.gyro.enabled = true;
 	}
 
-	// Update is called once per frame
-	void Update () 
+	// FixedUpdate is called once per physics step
+	void FixedUpdate () 
 	{
 		//gravity
 		float moveHorizontal = Input.gyro.gravity.x;

@@ -13,8 +13,8 @@ public class Movement : MonoBehaviour {
 		rb = GetComponent<Rigidbody>();
 	}
 	
-	// Update is called once per frame
-	void Update () 
+	// FixedUpdate is called once per physics step
+	void FixedUpdate () 
 	{
 		float moveHorizontal = Input.GetAxis ("Horizontal");
 		float moveVertical = Input.GetAxis ("Vertical");

@@ -39,7 +39,7 @@ public static class Time
 	{
 		Send("Awake");
 		Send("Start");
-		for (var frame = 0; frame < frames; frame++) { Send("Update"); Send("LateUpdate"); }
+		for (var frame = 0; frame < frames; frame++) { Send("FixedUpdate"); Send("Update"); Send("LateUpdate"); }
 	}
 }
 
