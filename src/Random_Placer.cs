@@ -20,8 +20,8 @@ public class Random_Placer : MonoBehaviour
             float xAxis = Random.Range(xPosRangeMin, xPosRangeMax);
             float zAxis = Random.Range(zPosRangeMin, zPosRangeMax);
 
-            GameObject coins = Instantiate(coinPrefab, new Vector3(xAxis, 3.12f, zAxis), Quaternion.Euler(90, 0, 0));
-            coins.AddComponent<Rotation>();
+            GameObject coin = Instantiate(coinPrefab, new Vector3(xAxis, 3.12f, zAxis), Quaternion.Euler(90, 0, 0));
+            coin.AddComponent<Rotation>();
             coinCount++;
             yield return null;
         }
